@@ -125,10 +125,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		IS_CLASSIC = 104,
 		CHECK_TYPE = 105,
 		CHECK_TYPE_INDEX = 106,
-		/// <summary>
-		/// The timer (115-122), counter (132-139), Q (154-161), OK (225-232) and IN (233-240) test
-		/// groups each list the same eight prefix variants in the same order.
-		/// </summary>
 		MOVE_TYPE = 107,
 		MOVE_GRANT_LEN = 108,
 		MOVE_NADDR_3 = 109,
@@ -137,6 +133,10 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		MOVE_NADDR_6 = 112,
 		MOVE_NADDR_TO_TSL = 113,
 		MOVE_TYPE_INFO = 114,
+		/// <summary>
+		/// The timer (115-122), counter (132-139), Q (154-161), OK (225-232) and IN (233-240) test
+		/// groups each list the same eight prefix variants in the same order.
+		/// </summary>
 		LD_TIMER = 115,
 		LDN_TIMER = 116,
 		A_TIMER = 117,
@@ -235,10 +235,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		SR = 210,
 		SRQ = 211,
 		LD_BIT = 212,
-		/// <summary>
-		/// The CMP groups here, the string group (301-304) and the STRUCT groups (410-421) use only
-		/// four prefixes: LD, A, O, X. Unlike the bit-test families, they have no N variants.
-		/// </summary>
 		ST_BIT = 213,
 		BIT = 214,
 		SET_BIT = 215,
@@ -247,6 +243,10 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		SET_SLICE = 218,
 		SCATTER = 219,
 		GATHER = 220,
+		/// <summary>
+		/// The CMP groups here, the string group (301-304) and the STRUCT groups (410-421) use only
+		/// four prefixes: LD, A, O, X. Unlike the bit-test families, they have no N variants.
+		/// </summary>
 		LD_CMP = 221,
 		A_CMP = 222,
 		O_CMP = 223,
@@ -333,11 +333,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		X_CMP_STR = 304,
 		STR_GET = 305,
 		STR_SET = 306,
-		/// <summary>
-		/// The BBOOL block (315-353) follows the BOOL block at 2-43 in largely the same order, but
-		/// not one for one. The BOOL block has NOT and SET_RLO/CLR_RLO where the BBOOL block has
-		/// only SET_BBOOL and CLR_BBOOL. Check both blocks when adding a variant.
-		/// </summary>
 		GET_ERROR = 307,
 		GET_ERRORID = 308,
 		THROW = 309,
@@ -346,6 +341,11 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		GET_STACK_DEPTH = 312,
 		GET_STACK_ENTRY = 313,
 		MOVE_STACK = 314,
+		/// <summary>
+		/// The BBOOL block (315-353) follows the BOOL block at 2-43 in largely the same order, but
+		/// not one for one. The BOOL block has NOT and SET_RLO/CLR_RLO where the BBOOL block has
+		/// only SET_BBOOL and CLR_BBOOL. Check both blocks when adding a variant.
+		/// </summary>
 		LD_BBOOL = 315,
 		LDN_BBOOL = 316,
 		A_BBOOL = 317,
@@ -391,10 +391,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		MOVE_BOOL_BLOCK_81 = 357,
 		FILL_BBOOL_BLOCK = 358,
 		SEL_BBOOL = 359,
-		/// <summary>
-		/// F_ members take their own block (368-393). Some of them (F_AND, F_OR, F_XOR, F_SCATTER,
-		/// F_GATHER) share a base name with a plain operator, but their numbers are separate.
-		/// </summary>
 		RLQ_BBOOL = 360,
 		RRQ_BBOOL = 361,
 		SLQ_BBOOL = 362,
@@ -403,6 +399,10 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		SET_BIT_BBOOL = 365,
 		JMP_BBOOL = 366,
 		RET_BBOOL = 367,
+		/// <summary>
+		/// F_ members take their own block (368-393). Some of them (F_AND, F_OR, F_XOR, F_SCATTER,
+		/// F_GATHER) share a base name with a plain operator, but their numbers are separate.
+		/// </summary>
 		F_SET_DSIG = 368,
 		F_GET_DSIG = 369,
 		F_AND_BOOL = 370,
@@ -421,10 +421,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		F_TRMOVE = 383,
 		F_TRMOVE_BLOCK = 384,
 		F_CC_WO_IN = 385,
-		/// <summary>
-		/// The _BLOCK arithmetic operators (394-400) have numbers of their own. They cannot be
-		/// found by adding an offset to ADD through XOR.
-		/// </summary>
 		F_CC_IN_WO = 386,
 		F_CC_IN_DIN = 387,
 		F_CC_DIN_IN = 388,
@@ -433,6 +429,10 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		F_OR = 391,
 		F_XOR = 392,
 		F_SR = 393,
+		/// <summary>
+		/// The _BLOCK arithmetic operators (394-400) have numbers of their own. They cannot be
+		/// found by adding an offset to ADD through XOR.
+		/// </summary>
 		ADD_BLOCK = 394,
 		SUB_BLOCK = 395,
 		MUL_BLOCK = 396,
@@ -487,9 +487,6 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		INC_REF = 445,
 		LOCK = 446,
 		UNLOCK = 447,
-		/// <summary>
-		/// NOP_FF is a separate member from NOP (1) and has its own number.
-		/// </summary>
 		STATION = 448,
 		CRC16 = 449,
 		CRC24 = 450,
@@ -498,6 +495,9 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		SUPERVISION = 453,
 		FIND = 454,
 		MOVE_SIGNATURE = 455,
+		/// <summary>
+		/// NOP_FF is a separate member from NOP (1) and has its own number.
+		/// </summary>
 		NOP_FF = 456
 	}
 }
