@@ -11,10 +11,10 @@ namespace Siemens.Welrator.Lang.CodeGenPlus.DOLExternal.MC7plus {
 		NativeCall = 7,
 		NativeBlock = 8,
 		NativeSystem = 10,
+		Constant = 11,
 		/// <summary>
 		/// Members from 12 upward have no counterpart in Scope except NativeVirtual (17).
 		/// </summary>
-		Constant = 11,
 		BlockInterfaceInfo = 12,
 		Expression = 13,
 		StructureRelevantConstant = 14,
